@@ -18,6 +18,8 @@ namespace RadGridViewCVS
        
             radGridView1.ItemsSource = Employees;
             listBox1.ItemsSource = Employees;
+            radGridView2.ItemsSource = ((App)Application.Current).Employees1;
+            listBox2.ItemsSource = ((App)Application.Current).Employees1;
         }
     }
 
