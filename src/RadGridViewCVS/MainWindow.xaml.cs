@@ -14,8 +14,8 @@ namespace RadGridViewCVS
             Employees.Add(new Employee { Name = "Alice", Id = 1 });
             Employees.Add(new Employee { Name = "Bob", Id = 2 });
             Employees.Add(new Employee { Name = "Charlie", Id = 3 });
-             Employees.Add(new ExtendedEmployee { Name = "Charlie", Id = 3 });
-       
+            Employees.Add(new ExtendedEmployee { Name = "Charlie", Id = 3 });
+
             radGridView1.ItemsSource = Employees;
             listBox1.ItemsSource = Employees;
             radGridView2.ItemsSource = ((App)Application.Current).Employees1;
